@@ -10,13 +10,13 @@ namespace DorviLio
         //Farbe Pixel
         public static System.Drawing.Color GetPixel(int x, int y)
         {
-            using (Bitmap bmp1 = new Bitmap(1, 1))
-            using (Graphics graphics1 = Graphics.FromImage(bmp1))
+            using (Bitmap bitmap = new Bitmap(1, 1))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 // x and y are screen coordinates; the pixel there is copied into the bitmap's only
                 // pixel.
-                graphics1.CopyFromScreen(x, y, 0, 0, new Size(1, 1));
-                return bmp1.GetPixel(0, 0);
+                graphics.CopyFromScreen(x, y, 0, 0, new Size(1, 1));
+                return bitmap.GetPixel(0, 0);
             }
         }
 
