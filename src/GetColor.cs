@@ -8,7 +8,7 @@ namespace DorviLio
     class GetColor
     {
         //Farbe Pixel
-        public static System.Drawing.Color GetPixel(int x, int y)
+        public static Color GetPixel(int x, int y)
         {
             using (Bitmap bitmap = new Bitmap(1, 1))
             using (Graphics graphics = Graphics.FromImage(bitmap))
