@@ -8,7 +8,7 @@ namespace DorviLio
 {
     public class GetColorTests
     {
-        //Job 1: Ein Fenster bekannter Farbe an bekannter Stelle, dann der Start mit einem Punkt darin
+        //Ein Fenster bekannter Farbe an bekannter Stelle, dann der Start mit einem Punkt darin
         [Fact]
         public void MainPrintsThePixelAtTheGivenPoint()
         {
@@ -39,7 +39,7 @@ namespace DorviLio
             }
         }
 
-        //Jobs 2 bis 5: eine Farbe ohne Namen, wie sie ein Pixel liefert
+        //Eine Farbe ohne Namen, wie sie ein Pixel liefert
         static readonly Color Orange = Color.FromArgb(255, 128, 0);
 
         [Fact]
